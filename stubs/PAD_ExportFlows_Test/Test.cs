@@ -1,0 +1,5 @@
+// Stand-in for the activity compiled from Test.xaml.
+namespace PAD_ExportFlows {
+    public class Test : System.Activities.Activity {
+    }
+}
