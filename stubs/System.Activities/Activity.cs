@@ -1,4 +1,4 @@
-// Stand-in for Windows Workflow Foundation's System.Activities.Activity, which this machine can't have.
+// Stand-in for Windows Workflow Foundation's System.Activities.Activity, which .NET 10 lacks.
 namespace System.Activities {
     public abstract class Activity {
     }
